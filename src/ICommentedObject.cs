@@ -1,0 +1,10 @@
+namespace Vector.CANoe.VTSystem.Common
+{
+	/// <summary>
+	/// Any object that carries a user comment.
+	/// </summary>
+	public interface ICommentedObject
+	{
+		string Comment{ get; set; }
+	}
+}
