@@ -138,8 +138,7 @@ namespace Vector.CANoe.VTSystem.Common
         }
 
         /// <summary>
-        /// Values whose type does not match Type are silently ignored; ushort is accepted by the
-        /// constructor but not here.
+        /// Values whose type does not match Type are silently ignored.
         /// </summary>
         public void SetValue(object value)
         {
@@ -152,6 +151,7 @@ namespace Vector.CANoe.VTSystem.Common
                 (value is int ||
                  value is long ||
                  value is uint ||
+                 value is ushort ||
                  value is byte))
             {
                 this.ValueLong = Convert.ToInt64(value);
