@@ -25,8 +25,8 @@ namespace Vector.CANoe.VTSystem.Common.SpecificConfigurations.VT2710SensorConfig
                     {
                         // Missing attributes fall back to defaults, here 3.3 volts; numbers are
                         // read with invariant culture to match Serialize.
-                        supplyVoltage = (cfg.Attribute("supplyVoltage") != null) ? double.Parse(cfg.Attribute("supplyVoltage").Value, System.Globalization.NumberStyles.Any, NumberFormatInfo.InvariantInfo) : 3.3,
-                        lvdsSupplyVoltage = (cfg.Attribute("supplyVoltageLvds") != null) ? double.Parse(cfg.Attribute("supplyVoltageLvds").Value, System.Globalization.NumberStyles.Any, NumberFormatInfo.InvariantInfo) : 3.3,
+                        supplyVoltage = (cfg.Attribute("supplyVoltage") != null) ? double.Parse(cfg.Attribute("supplyVoltage").Value, NumberStyles.Any, NumberFormatInfo.InvariantInfo) : 3.3,
+                        lvdsSupplyVoltage = (cfg.Attribute("supplyVoltageLvds") != null) ? double.Parse(cfg.Attribute("supplyVoltageLvds").Value, NumberStyles.Any, NumberFormatInfo.InvariantInfo) : 3.3,
                         lvdsSupplyVoltageEnabled = (cfg.Attribute("supplyVoltageLvdsEnabled") != null) ? BoolFromString(cfg.Attribute("supplyVoltageLvdsEnabled").Value) : false,
                         lvdsUsage1 = (cfg.Attribute("lvdsConnectorUsage1") != null) ? LvdsUsageFromString(cfg.Attribute("lvdsConnectorUsage1").Value) : LvdsUsages.CANoe,
                         lvdsUsage2 = (cfg.Attribute("lvdsConnectorUsage2") != null) ? LvdsUsageFromString(cfg.Attribute("lvdsConnectorUsage2").Value) : LvdsUsages.CANoe,
